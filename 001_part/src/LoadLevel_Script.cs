@@ -1,0 +1,21 @@
+using UnityEngine;
+
+[System.Serializable]
+public class LoadLevel_Script : MonoBehaviour {
+
+	/// <summary>
+	/// Build index of the scene loaded when this component starts.
+	/// </summary>
+	public int LevelNumer;
+
+	public  LoadLevel_Script ()
+	{
+	}
+
+	public virtual void  Start (){
+		Application.LoadLevel (LevelNumer);
+	}
+	
+	public virtual void  Main (){
+	}
+}

@@ -1,0 +1,23 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty component; every Unity callback in it has an empty body.
+/// </summary>
+[System.Serializable]
+public class LoaddMenu : MonoBehaviour {
+
+
+	public  LoaddMenu ()
+	{
+	}
+
+	public virtual void  Start (){
+	}
+	
+	public virtual void  Update (){
+	
+	}
+	
+	public virtual void  Main (){
+	}
+}

@@ -1,0 +1,21 @@
+using UnityEngine;
+
+[System.Serializable]
+public class TimerDisableObj : MonoBehaviour {
+
+	public GameObject DisableObj;
+	public float Timer;
+	public TimerDisableObj ()
+	{
+	}
+
+	public virtual void  Update (){
+		Timer -= Time.deltaTime;
+	// The object is hidden only while Timer lies strictly between 0 and 1.
+	var outsideLastSecond = (Timer <= 0) || (Timer >= 1);
+	if (!outsideLastSecond)DisableObj.active = false;
+	}
+	
+	public virtual void  Main (){
+	}
+}
