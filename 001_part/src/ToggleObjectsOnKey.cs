@@ -34,7 +34,7 @@ public class ToggleObjectsOnKey : MonoBehaviour {
 			}
 	}
 	
-	public virtual void  Main (){
+	public virtual void  Awake (){
 	FirstObject.active = true;
 	SecondObject.active = false;
 	}

@@ -85,7 +85,9 @@ public class SceneScriptTests : EngineTest
 	{
 		ToggleObjectsOnKey toggle = Add<ToggleObjectsOnKey> ();
 		toggle.FirstObject = new GameObject ("Cab view");
-		toggle.SecondObject = new GameObject ("Rear view") { active = false };
+		toggle.SecondObject = new GameObject ("Rear view");
+		Send ("Awake", toggle);
+		Assert.False (toggle.SecondObject.active);
 
 		Input.keyUpThisFrame = "z";
 		Frame (toggle);
