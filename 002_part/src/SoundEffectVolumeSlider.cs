@@ -7,8 +7,10 @@ public class SoundEffectVolumeSlider : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		volume = gameObject.GetComponent <Slider> ();
-		// A missing key reads as 0, so on first run the slider starts at zero.
-		volume.value = PlayerPrefs.GetFloat ("SoundEffectsVolume");
+		// With no saved value the slider keeps its editor default. Update then saves that default.
+		if (PlayerPrefs.HasKey ("SoundEffectsVolume")) {
+			volume.value = PlayerPrefs.GetFloat ("SoundEffectsVolume");
+		}
 	}
 
 	void Update () {

@@ -177,7 +177,7 @@ public class TextLibrary : MonoBehaviour
 	public static string fr12 ="";
 	public static string pt12 ="";
 	public static string it12 ="";
-	public static string zh12 = "英语";
+	public static string zh12 = "中文";
 	public static string ja12 ="";
 	public static string ko12 ="";
 	public static string ru12 = "Русский";

@@ -20,5 +20,9 @@ public class UiShopTextDisabler : MonoBehaviour {
 			{
 				Text.material = Dark;
 			}
+			else
+			{
+				Text.material = White;
+			}
 		}
 }

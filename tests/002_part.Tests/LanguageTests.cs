@@ -120,6 +120,13 @@ public class LanguageTests : EngineTest
 		languages.PrevLanguage ();
 		Frame (languages);
 		Assert.Equal ("ru", PlayerPrefs.GetString ("LanguageName"));
+
+		// Stepping back passes the languages without text, a frame each.
+		foreach (string name in new[] { "zh", "en", "uk" }) {
+			languages.PrevLanguage ();
+			for (int i = 0; i < 6; i++) Frame (languages);
+			Assert.Equal (name, PlayerPrefs.GetString ("LanguageName"));
+		}
 	}
 
 	[Theory]

@@ -131,6 +131,10 @@ public class LevelTests : EngineTest
 		button.interactable = false;
 		Frame (shop);
 		Assert.Same (shop.Dark, shop.Text.material);
+
+		button.interactable = true;
+		Frame (shop);
+		Assert.Same (shop.White, shop.Text.material);
 	}
 
 	[Fact]

@@ -38,12 +38,17 @@ public class SettingsTests : EngineTest
 	[Fact]
 	public void SoundEffectsSliderLoadsStoresAndShowsTheVolume ()
 	{
-		PlayerPrefs.SetFloat ("SoundEffectsVolume", 0.5f);
 		Slider slider = Add<Slider> ("Effects");
+		slider.value = 0.8f;
 		slider.gameObject.AddComponent<SoundEffectVolumeSlider> ();
 		Text percent = Add<Text> ("Effects percent");
 		percent.gameObject.AddComponent<SoundEffectsVolumeCoefText> ();
 		Send ("Start", slider, percent);
+		Frame (slider, percent);
+		Assert.Equal ("80%", percent.text);
+
+		PlayerPrefs.SetFloat ("SoundEffectsVolume", 0.5f);
+		Send ("Start", slider);
 		Assert.Equal (0.5f, slider.value);
 
 		slider.value = 0.25f;
