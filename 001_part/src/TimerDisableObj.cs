@@ -12,8 +12,7 @@ public class TimerDisableObj : MonoBehaviour {
 	public virtual void  Update (){
 		Timer -= Time.deltaTime;
 	// The object is hidden only while Timer lies strictly between 0 and 1.
-	var outsideLastSecond = (Timer <= 0) || (Timer >= 1);
-	if (!outsideLastSecond)DisableObj.active = false;
+	if (Timer > 0 && Timer < 1)DisableObj.active = false;
 	}
 	
 	public virtual void  Main (){

@@ -13,8 +13,7 @@ public class TimerEnableObj : MonoBehaviour {
 	public virtual void  Update (){
 		Timer -= Time.deltaTime;
 	// The object is shown once Timer drops below zero, after three seconds by default.
-	var timeLeft = Timer >= 0;
-	if (!timeLeft)EnableObj.active = true;
+	if (Timer < 0)EnableObj.active = true;
 	}
 	
 	public virtual void  Main (){

@@ -79,8 +79,7 @@ public GameObject NoCargoText;
 		CargoText.text = TrigerCountPercentage.ToString();
 	// More time left raises the star cap: below TimeNoWin none, below TimetoWin1 one, below
 	// TimetoWin2 two, otherwise three.
-	var hasTimeLeft = (Timer >= TimeNoWin);
-	if (!hasTimeLeft)
+	if (Timer < TimeNoWin)
 			{
 			YouHaveStars = 0;
 			// Nothing here turns NoTimeText off again.
@@ -88,13 +87,11 @@ public GameObject NoCargoText;
 			}
 		else
 			{
-			var hasTimeForWin1 = (Timer >= TimetoWin1);
-				if (!hasTimeForWin1)
+				if (Timer < TimetoWin1)
 				{
 				// Within the cap, cargo percent picks the stars: PercentageToWin1 for one, ToWin2
 				// for two, ToWin3 for three. With defaults and full time, 99.5 gives two stars.
-				var cargoForOneStar = (TrigerCountPercentage >= PercentageToWin1);
-					if (!cargoForOneStar)
+					if (!(TrigerCountPercentage >= PercentageToWin1))
 					{
 					YouHaveStars = 0;
 					NoCargoText.active = true;
@@ -107,19 +104,16 @@ public GameObject NoCargoText;
 				}
 			else
 				{
-				var hasTimeForWin2 = (Timer >= TimetoWin2);
-					if (!hasTimeForWin2)
+					if (Timer < TimetoWin2)
 					{
-					var cargoForOneStarAtWin2 = (TrigerCountPercentage >= PercentageToWin1);
-						if (!cargoForOneStarAtWin2)
+						if (!(TrigerCountPercentage >= PercentageToWin1))
 						{
 						YouHaveStars = 0;
 						NoCargoText.active = true;
 						}
 					else
 						{
-						var cargoForTwoStarsAtWin2 = (TrigerCountPercentage >= PercentageToWin2);
-							if (!cargoForTwoStarsAtWin2)
+							if (!(TrigerCountPercentage >= PercentageToWin2))
 							{
 							YouHaveStars = 1;
 							NoCargoText.active = false;
@@ -133,24 +127,21 @@ public GameObject NoCargoText;
 					}
 				else
 					{
-					var cargoForOneStarAtWin3 = (TrigerCountPercentage >= PercentageToWin1);
-						if (!cargoForOneStarAtWin3)
+						if (!(TrigerCountPercentage >= PercentageToWin1))
 						{
 						YouHaveStars = 0;
 						NoCargoText.active = true;
 						}
 					else
 						{
-						var cargoForTwoStarsAtWin3 = (TrigerCountPercentage >= PercentageToWin2);
-							if (!cargoForTwoStarsAtWin3)
+							if (!(TrigerCountPercentage >= PercentageToWin2))
 							{
 							YouHaveStars = 1;
 							NoCargoText.active = false;
 							}
 						else
 							{
-							var cargoForThreeStars = (TrigerCountPercentage >= PercentageToWin3);
-								if (!cargoForThreeStars)
+								if (!(TrigerCountPercentage >= PercentageToWin3))
 				{
 								YouHaveStars = 2;
 							NoCargoText.active = false;
@@ -166,8 +157,7 @@ public GameObject NoCargoText;
 				}
 		
 			}
-		var timeIsUp = (Timer <= 0);
-	if (!timeIsUp)
+	if (Timer > 0)
 			{
 			// Mathf.Round sends halves to the even number, so 2.5 shows as 2. At zero and below,
 			// the last shown value stays.
@@ -176,8 +166,7 @@ public GameObject NoCargoText;
 			}
 		
 		// Each branch shows one result screen and one star graphic and hides the other three.
-		var threeStars = (YouHaveStars == 3);
-	if (threeStars)
+	if (YouHaveStars == 3)
 			{
 			win3.active = true;
 			win2.active = false;
@@ -190,8 +179,7 @@ public GameObject NoCargoText;
 			}
 		else
 			{
-			var twoStars = (YouHaveStars == 2);
-				if (twoStars)
+				if (YouHaveStars == 2)
 				{
 				win3.active = false;
 				win2.active = true;
@@ -204,8 +192,7 @@ public GameObject NoCargoText;
 				}
 			else
 				{
-				var oneStar = (YouHaveStars == 1);
-					if (oneStar)
+					if (YouHaveStars == 1)
 					{
 					win3.active = false;
 					win2.active = false;
@@ -218,8 +205,7 @@ public GameObject NoCargoText;
 					}
 				else
 					{
-					var noStars = (YouHaveStars == 0);
-						if (noStars)
+						if (YouHaveStars == 0)
 						{
 						win3.active = false;
 						win2.active = false;

@@ -135,10 +135,7 @@ public class Timer_and_Cargo_CounterArray : MonoBehaviour
 
         // Once the timer reaches zero the text keeps its last rounded value, while Timer goes on
         // falling below zero.
-        if (Timer <= 0)
-        {
-        }
-        else
+        if (Timer > 0)
         {
             int roundTimer = UnityBuiltins.parseInt(Mathf.Round(Timer));
 

@@ -12,11 +12,9 @@ public class ToggleObjectsOnKey : MonoBehaviour {
 
 	public virtual void  Update (){
 		// Each release of X swaps which of the two objects is active.
-		var keyReleased = ( Input.GetKeyUp("x"));
-	if (keyReleased)
+	if (Input.GetKeyUp("x"))
 			{
-			  var secondInactive = (!SecondObject.active);
-				if (secondInactive)
+				if (!SecondObject.active)
 				{
 				SecondObject.active = true;
 				FirstObject.active = false;
@@ -24,8 +22,7 @@ public class ToggleObjectsOnKey : MonoBehaviour {
 			else
 				{
 				// When both objects are active, a release leaves them unchanged.
-				var firstInactive = (!FirstObject.active);
-					if (firstInactive)
+					if (!FirstObject.active)
 					{
 					SecondObject.active = false;
 					FirstObject.active = true;
