@@ -4,15 +4,8 @@ using UnityEngine;
 public class App_Quit_Script : MonoBehaviour {
 
 
-	public  App_Quit_Script ()
-	{
-	}
-
 	public virtual void  Start (){
 		// Quits as soon as this component starts, so enabling it acts as a quit action.
 		Application.Quit ();
-	}
-	
-	public virtual void  Main (){
 	}
 }

@@ -8,10 +8,6 @@ public class DisableThreeObjectsScript : MonoBehaviour {
 	public GameObject ObjDisableOnEnable2;
 	public GameObject ObjDisableOnEnable3;
 
-	public  DisableThreeObjectsScript ()
-	{
-	}
-
 	/// <summary>
 	/// Hides all three objects once on start; each field must be assigned.
 	/// </summary>
@@ -19,8 +15,5 @@ public class DisableThreeObjectsScript : MonoBehaviour {
 		ObjDisableOnEnable1.active= false;
 		ObjDisableOnEnable2.active= false;
 		ObjDisableOnEnable3.active= false;
-	}
-	
-	public virtual void  Main (){
 	}
 }

@@ -4,16 +4,9 @@ using UnityEngine;
 public class GameSpeedAudioScript : MonoBehaviour {
 
 
-	public  GameSpeedAudioScript ()
-	{
-	}
-
 	public virtual void  Start (){
 		// Time scale and listener volume persist across scene loads, so they are reset on start.
 		Time.timeScale = 1;
 		AudioListener.volume = 1;
-	}
-	
-	public virtual void  Main (){
 	}
 }

@@ -8,14 +8,7 @@ public class LoadLevel_Script : MonoBehaviour {
 	/// </summary>
 	public int LevelNumer;
 
-	public  LoadLevel_Script ()
-	{
-	}
-
 	public virtual void  Start (){
 		Application.LoadLevel (LevelNumer);
-	}
-	
-	public virtual void  Main (){
 	}
 }

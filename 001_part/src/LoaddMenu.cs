@@ -7,17 +7,10 @@ using UnityEngine;
 public class LoaddMenu : MonoBehaviour {
 
 
-	public  LoaddMenu ()
-	{
-	}
-
 	public virtual void  Start (){
 	}
 	
 	public virtual void  Update (){
 	
-	}
-	
-	public virtual void  Main (){
 	}
 }

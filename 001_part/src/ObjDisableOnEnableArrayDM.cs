@@ -5,15 +5,8 @@ public class ObjDisableOnEnableArrayDM : MonoBehaviour {
 
 	public GameObject[] ObjToDisable;
 
-	public ObjDisableOnEnableArrayDM ()
-	{
-	}
-
 	public virtual void  Start (){
 		// Hides every listed object once on start; an empty array does nothing.
 		for(var i = 0; i < ObjToDisable.Length; i++)ObjToDisable[i].active = false;
-	}
-	
-	public virtual void  Main (){
 	}
 }

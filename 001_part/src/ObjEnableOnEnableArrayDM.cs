@@ -6,15 +6,8 @@ public class ObjEnableOnEnableArrayDM : MonoBehaviour {
 
 	public GameObject[] ObjToEnable;
 
-	public ObjEnableOnEnableArrayDM ()
-	{
-	}
-
 	public virtual void  Start (){
 		// Shows every listed object once on start; an empty array does nothing.
 		for(var i = 0; i < ObjToEnable.Length; i++)ObjToEnable[i].active = true;
-	}
-	
-	public virtual void  Main (){
 	}
 }

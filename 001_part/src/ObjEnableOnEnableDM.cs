@@ -6,15 +6,8 @@ public class ObjEnableOnEnableDM : MonoBehaviour {
 
 	public GameObject ObjEnableOnEnable;
 
-	public  ObjEnableOnEnableDM ()
-	{
-	}
-
 	public virtual void  Start (){
 		// Start runs once, so re-enabling this component does not show it again.
 		ObjEnableOnEnable.active= true;
-	}
-	
-	public virtual void  Main (){
 	}
 }

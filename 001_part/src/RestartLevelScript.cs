@@ -4,10 +4,6 @@ using UnityEngine;
 public class RestartLevelScript : MonoBehaviour {
 
 
-	public  RestartLevelScript ()
-	{
-	}
-
 	/// <summary>
 	/// Reloads the scene already loaded, so enabling this component restarts the level.
 	/// </summary>
@@ -17,8 +13,5 @@ public class RestartLevelScript : MonoBehaviour {
 	
 	public virtual void  Update (){
 	
-	}
-	
-	public virtual void  Main (){
 	}
 }

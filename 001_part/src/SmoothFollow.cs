@@ -44,7 +44,4 @@ public class SmoothFollow : MonoBehaviour
 		// Aims only after the height is set, so the view tilts down at the target.
 		transform.LookAt(target);
 	}
-	
-	public virtual void  Main (){
-	}
 }

@@ -15,7 +15,4 @@ public class TimerEnableObj : MonoBehaviour {
 	// The object is shown once Timer drops below zero, after three seconds by default.
 	if (Timer < 0)EnableObj.active = true;
 	}
-	
-	public virtual void  Main (){
-	}
 }

@@ -6,10 +6,6 @@ public class ToggleObjectsOnKey : MonoBehaviour {
 	public GameObject FirstObject;
 	public GameObject SecondObject;
 
-	public  ToggleObjectsOnKey ()
-	{
-	}
-
 	public virtual void  Update (){
 		// Each release of X swaps which of the two objects is active.
 	if (Input.GetKeyUp("x"))

@@ -18,8 +18,4 @@ public class TrigerCounter : MonoBehaviour
         // An exit without a matching enter can push the count below zero.
         TrigerCount -= 1;
     }
-
-    void Main()
-    {
-    }
 }

@@ -1,13 +1,10 @@
 using System;
 using UnityEngine;
 
+/// <summary>
+/// This class holds no state. Its name matches the private array field in the counter script.
+/// </summary>
 [Serializable]
 public class TrigerSumm : MonoBehaviour
 {
-    /// <summary>
-    /// This class holds no state. Its name matches the private array field in the counter script.
-    /// </summary>
-    void Main()
-    {
-    }
 }
